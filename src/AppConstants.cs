@@ -1,0 +1,14 @@
+using UnityEngine;
+
+
+public class AppConstants : MonoBehaviour {
+	/// <summary>
+	/// The CHECK_ names differ from their string values, so search by value when tracing stored
+	/// keys.
+	/// </summary>
+	public const string IS_FIRST_TIME = "IS_FIRST_TIME";
+	public const string CHECK_LEVEL_1_LOCKED = "LEVEL_1_LOCKED";
+	public const string CHECK_LEVEL_2_LOCKED = "LEVEL_2_LOCKED";
+	public const string CHECK_LEVEL_3_LOCKED = "LEVEL_3_LOCKED";
+	public const string CHECK_LEVEL_4_LOCKED = "LEVEL_4_LOCKED";
+}
