@@ -1,0 +1,37 @@
+using UnityEngine;
+using Xunit;
+
+public class StoryBoardTests
+{
+    [Fact]
+    public void ThreeCraneTripsBringNextThenInterstitialAndAssembly()
+    {
+        var output = Play.Start(3);
+        Play.Do("wait 1");
+        for (int i = 1; i <= 3; i++)
+        {
+            Play.At(0, -10, "NextBtn");
+            Play.Do("click Part" + i, "wait 7");
+        }
+        Assert.True(GameManager.Instance.storyB1 && GameManager.Instance.storyB2 && GameManager.Instance.storyB3);
+        for (int i = 1; i <= 3; i++)
+        {
+            Assert.Equal("StoryBoard", Play.Obj("Part" + i).transform.parent.name);
+            Play.At(-11.83, 0.33, "Part" + i);
+        }
+        Play.Do("wait 1");
+        Play.At(4.01, 0, "NextBtn");
+        Play.Do("click NextBtn");
+        Assert.Contains("ads: ShowAdmobInterstitial", output.ToString());
+        Assert.Equal(1, Play.Scene);
+    }
+
+    [Fact]
+    public void PiecePressedInFirstHalfSecondDoesNothing()
+    {
+        Play.Start(3);
+        Play.Do("click Part1", "wait 4");
+        Play.At(-11.83, 0.33, "Crane");
+        Assert.False(Play.Obj("Task1").GetComponent<AudioSource>().isPlaying || Play.Obj("Task2").GetComponent<AudioSource>().isPlaying);
+    }
+}
