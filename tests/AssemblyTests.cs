@@ -38,6 +38,7 @@ public class AssemblyTests
         }
         Play.Until(() => Play.Obj("NextBtn").transform.position.x == 18.44f);
         Play.At(18.44, 0, "NextBtn");
+        Assert.Equal("front part (10)", Play.Sprite("Engine").CurrentSpriteName);
         Play.Do("click NextBtn");
         Assert.Equal(2, Play.Scene);
     }
@@ -48,8 +49,14 @@ public class AssemblyTests
         Play.Start(1);
         Play.Until(() => GameObject.Find("Door").GetComponent<Drag>() != null);
         Drag drag = GameObject.Find("Door").GetComponent<Drag>();
-        int down = 0, move = 0, up = 0;
-        drag.ActionDownEvent += () => down++;
+        int down = 0, move = 0, up = 0, pressedOrder = 0;
+        float arrowX = 0;
+        drag.ActionDownEvent += () =>
+        {
+            down++;
+            pressedOrder = drag.GetComponent<tk2dSprite>().SortingOrder;
+            arrowX = GameObject.Find("Arrow").transform.position.x;
+        };
         drag.ActionMoveEvent += () => move++;
         drag.ActionUpEvent += () => up++;
         Vector3 rest = drag.transform.localPosition;
@@ -61,5 +68,7 @@ public class AssemblyTests
         Assert.Equal(-3.837606, Play.Obj("Arrow").transform.position.x, 0.01);
         Assert.Equal(-0.06935406, Play.Obj("Arrow").transform.position.y, 0.25);
         Assert.True(down == 1 && move > 0 && up == 1);
+        Assert.Equal(60, pressedOrder);
+        Assert.Equal(3.845576, arrowX, 0.01);
     }
 }

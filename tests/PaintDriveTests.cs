@@ -23,10 +23,12 @@ public class PaintDriveTests
     }
 
     [Fact]
-    public void FadeWaitsForAllFourValves()
+    public void ValvesWaitForAColourAndFadeWaitsForAllFour()
     {
         Play.Start(5);
-        Play.Do("wait 6", "click Bus2", "wait 3", "click Wheel1", "click Wheel2", "click Wheel3", "wait 6");
+        Play.Do("wait 6", "click Wheel4");
+        Assert.False(GameManager.Instance.bClr4);
+        Play.Do("click Bus2", "wait 3", "click Wheel1", "click Wheel2", "click Wheel3", "wait 6");
         Assert.Equal(0, Play.Sprite("Bus").color.a);
         Assert.Equal(1, Play.Sprite("BusD").color.a);
         Play.At(0, -10, "NextBtn");

@@ -27,11 +27,15 @@ public class StoryBoardTests
     }
 
     [Fact]
-    public void PiecePressedInFirstHalfSecondDoesNothing()
+    public void PiecesIgnorePressesInFirstHalfSecondAndDuringATrip()
     {
         Play.Start(3);
         Play.Do("click Part1", "wait 4");
         Play.At(-11.83, 0.33, "Crane");
         Assert.False(Play.Obj("Task1").GetComponent<AudioSource>().isPlaying || Play.Obj("Task2").GetComponent<AudioSource>().isPlaying);
+        Play.Do("click Part2", "wait 1", "click Part1", "wait 2.5");
+        Assert.Equal("Crane", Play.Obj("Part2").transform.parent.name);
+        Assert.Equal("StoryBoard", Play.Obj("Part1").transform.parent.name);
+        Play.At(-3.89, 0.33, "Part1");
     }
 }

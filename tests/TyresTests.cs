@@ -19,14 +19,16 @@ public class TyresTests
     }
 
     [Fact]
-    public void ChoicesTurnOnOnlyOnceTheCameraHasPanned()
+    public void ChoicesTurnOnOnlyOnceTheCameraHasPannedAndTakeOnePick()
     {
         Play.Start(2);
         Play.Do("wait 1", "click TyreBtn", "wait 1", "click Tyre4");
         Assert.Equal(1, GameManager.Instance.tyresS);
         Play.Do("wait 1.5");
         Play.At(0, 6.4, "tk2dCamera");
-        Assert.True(Play.Obj("Tyre4").GetComponent<tk2dButton>().enabled);
+        Play.Do("click Tyre4", "click Tyre2");
+        Assert.Equal(4, GameManager.Instance.tyresS);
+        Assert.Equal("Tyre4", Play.Sprite("Tyre1S").CurrentSpriteName);
     }
 
     [Fact]
