@@ -12,7 +12,7 @@ namespace UnityEngine
         /// <summary>The camera of the loaded scene.</summary>
         public static Camera main
         {
-            get { return Player.objects.Where(o => o.activeInHierarchy && !o.destroyed).Select(o => o.GetComponent<Camera>()).FirstOrDefault(c => c != null); }
+            get { return Player.objects.Where(o => o.activeInHierarchy).Select(o => o.GetComponent<Camera>()).FirstOrDefault(c => c != null); }
         }
 
         public Vector3 ScreenToWorldPoint(Vector3 screen)

@@ -72,7 +72,7 @@ namespace UnityEngine
         /// <summary>An active object of the loaded scene or of the kept ones, else null.</summary>
         public static GameObject Find(string name)
         {
-            return Player.objects.FirstOrDefault(o => o.name == name && o.activeInHierarchy && !o.destroyed);
+            return Player.objects.FirstOrDefault(o => o.name == name && o.activeInHierarchy);
         }
 
         public T AddComponent<T>() where T : Component, new()
