@@ -157,8 +157,8 @@ namespace UnityEngine
             return coroutine;
         }
 
-        /// <summary>Runs a message method by name, whatever its access; false where it has none.</summary>
-        internal bool Invoke(string methodName, object value)
+        /// <summary>Runs a message method by name, whatever its access, where the behaviour has one.</summary>
+        internal void Invoke(string methodName, object value)
         {
             for (Type type = GetType(); type != null && type != typeof(MonoBehaviour); type = type.BaseType)
             {
@@ -168,10 +168,9 @@ namespace UnityEngine
                 {
                     try { method.Invoke(this, value == null ? null : new[] { value }); }
                     catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
-                    return true;
+                    return;
                 }
             }
-            return false;
         }
     }
 }
