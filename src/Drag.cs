@@ -1588,12 +1588,11 @@ public class Drag : MonoBehaviour
                 gameObject.transform.localPosition = Pos;
                 GetComponent<tk2dSprite>().SortingOrder = Sort;
             }
-            // Unlike the others, this branch leaves the position as it is and keeps order 60
-            // instead of restoring Sort.
             if (transform.name == "SideNet")
             {
                 GameObject.Find("Assemble").GetComponent<Assemble>().DownArrow(-3.786593f, -0.423414f);
-                GetComponent<tk2dSprite>().SortingOrder = 60;
+                gameObject.transform.localPosition = Pos;
+                GetComponent<tk2dSprite>().SortingOrder = Sort;
             }
             if (transform.name == "Welding" && GameManager.Instance.welding3)
             {

@@ -104,6 +104,9 @@ public class StoryBoard : MonoBehaviour {
 	void secondAl(){
 		Debug.Log("111");
 		GameManager.Instance.storyB1 = true;
+		for(int i =1 ; i<=8 ; i++){
+			iTween.Stop(GameObject.Find("Tyre"+i));
+		}
 		// Hands the piece back to the board and restores all three pieces. This runs again after
 		// every trip, so pieces can be pressed in any order.
 		GameObject.Find("Part1").transform.parent = GameObject.Find("StoryBoard").transform;
@@ -163,6 +166,9 @@ public class StoryBoard : MonoBehaviour {
 	void thirdAl(){
 		Debug.Log("222");
 		GameManager.Instance.storyB2 = true;
+		for(int i =1 ; i<=8 ; i++){
+			iTween.Stop(GameObject.Find("Tyre"+i));
+		}
 		GameObject.Find("Part1").transform.parent = GameObject.Find("StoryBoard").transform;
 		GameObject.Find("Part2").transform.parent = GameObject.Find("StoryBoard").transform;
 		GameObject.Find("Part3").transform.parent = GameObject.Find("StoryBoard").transform;
@@ -224,6 +230,9 @@ public class StoryBoard : MonoBehaviour {
 	void final(){
 		Debug.Log("333");
 		GameManager.Instance.storyB3 = true;
+		for(int i =1 ; i<=8 ; i++){
+			iTween.Stop(GameObject.Find("Tyre"+i));
+		}
 		GameObject.Find("Part1").transform.parent = GameObject.Find("StoryBoard").transform;
 		GameObject.Find("Part2").transform.parent = GameObject.Find("StoryBoard").transform;
 		GameObject.Find("Part3").transform.parent = GameObject.Find("StoryBoard").transform;

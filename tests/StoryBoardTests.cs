@@ -19,7 +19,9 @@ public class StoryBoardTests
             Assert.Equal("StoryBoard", Play.Obj("Part" + i).transform.parent.name);
             Play.At(-11.83, 0.33, "Part" + i);
         }
+        float tyreAngle = Play.Obj("Tyre1").transform.localRotation.eulerAngles.z;
         Play.Do("wait 1");
+        Assert.Equal(tyreAngle, Play.Obj("Tyre1").transform.localRotation.eulerAngles.z);
         Play.At(4.01, 0, "NextBtn");
         Play.Do("click NextBtn");
         Assert.Contains("ads: ShowAdmobInterstitial", output.ToString());
