@@ -18,18 +18,18 @@ public class StoryBoard : MonoBehaviour {
 
 
 
-		// Keep the pieces unclickable until btsnAL enables them half a second later.
+		// Keep the pieces unclickable until btnsAL enables them half a second later.
 		GameObject.Find("Part1").GetComponent<tk2dButton>().enabled = false;
 		GameObject.Find("Part2").GetComponent<tk2dButton>().enabled = false;
 		GameObject.Find("Part3").GetComponent<tk2dButton>().enabled = false;
-		StartCoroutine(btsnAL());
+		StartCoroutine(btnsAL());
 	}
 
 	/// <summary>
 	/// Enables the three pieces together with their pulse, so a piece never pulses while its button
 	/// is still off.
 	/// </summary>
-	IEnumerator btsnAL(){
+	IEnumerator btnsAL(){
 		yield return new WaitForSeconds(0.5f);
 
 		GameObject.Find("Part1").AddComponent<ArrowEffect>();
