@@ -1364,11 +1364,11 @@ public class Assemble : MonoBehaviour {
         iTween.Stop(GameObject.Find("Drill"));
         GameObject.Find("Drill").GetComponent<AudioSource>().Stop();
         iTween.RotateTo(GameObject.Find("Drill"), iTween.Hash("z", 0f, "time", 1f));
-        iTween.MoveTo(GameObject.Find("Drill"), iTween.Hash("x", -7.711645f, "y", 3.662509f, "time", 1f, "easetype", iTween.EaseType.easeOutElastic, "oncomplete", "BackMirro1M", "oncompletetarget", this.gameObject));
+        iTween.MoveTo(GameObject.Find("Drill"), iTween.Hash("x", -7.711645f, "y", 3.662509f, "time", 1f, "easetype", iTween.EaseType.easeOutElastic, "oncomplete", "BackMirror1M", "oncompletetarget", this.gameObject));
         GameObject.Find("Task" + Random.Range(1, 3).ToString()).GetComponent<AudioSource>().Play();
         GameObject.Find("TaskP").GetComponent<ParticleSystem>().Play();
     }
-    void BackMirro1M() {
+    void BackMirror1M() {
         GameObject.Find("Picker").transform.localPosition = new Vector3(-2.163087f, 5.400922f, 0);
         GameObject.Find("Picker").GetComponent<tk2dSprite>().SetSprite(GameObject.Find("Picker").GetComponent<tk2dSprite>().Collection.GetSpriteIdByName("Machine 2"));
         GameObject.Find("BackMirror1").transform.parent = GameObject.Find("Picker").transform;
@@ -1460,7 +1460,7 @@ public class Assemble : MonoBehaviour {
     /// -0.24) → (16.77, 0.89) → (14.41, 0.89), roughly 2.6 wide. Then LastFinalB sends the tube
     /// away.
     /// </summary>
-    public void LastTUbeM() {
+    public void LastTubeM() {
         iTween.MoveTo(GameObject.Find("Tube"), iTween.Hash("x", 14.29666f, "y", 0.7773593f, "time", 1f, "easetype", iTween.EaseType.linear, "oncomplete", "LastTube", "oncompletetarget", this.gameObject));
     }
     void LastTube() {
@@ -1476,17 +1476,17 @@ public class Assemble : MonoBehaviour {
         iTween.MoveTo(GameObject.Find("Tube"), iTween.Hash("x", 14.405f, "y", 0.8939959f, "time", 1f, "easetype", iTween.EaseType.linear, "oncomplete", "LastFinalB", "oncompletetarget", this.gameObject));
     }
     /// <summary>
-    /// No Task sound here. LAst plays the closing sounds instead.
+    /// No Task sound here. Last plays the closing sounds instead.
     /// </summary>
     void LastFinalB() {
-        iTween.MoveTo(GameObject.Find("Tube"), iTween.Hash("x", -7.711645f, "y", 3.662509f, "time", 1f, "easetype", iTween.EaseType.easeInElastic, "oncomplete", "LAst", "oncompletetarget", this.gameObject));
+        iTween.MoveTo(GameObject.Find("Tube"), iTween.Hash("x", -7.711645f, "y", 3.662509f, "time", 1f, "easetype", iTween.EaseType.easeInElastic, "oncomplete", "Last", "oncompletetarget", this.gameObject));
     }
     /// <summary>
     /// Final step. It makes two separate picks of 1 or 2, so any of four sound pairs can play. The
     /// scene needs BackTask1, BackTask2, FrontTask1 and FrontTask2. NextBtn springs in, and nothing
     /// in this class continues after it.
     /// </summary>
-    void LAst() {
+    void Last() {
         GameObject.Find("BackTask" + Random.Range(1, 3).ToString()).GetComponent<AudioSource>().Play();
         GameObject.Find("FrontTask" + Random.Range(1, 3).ToString()).GetComponent<AudioSource>().Play();
         iTween.MoveTo(GameObject.Find("NextBtn"), iTween.Hash("x", 18.44f, "y", 0f, "time", 1f, "easetype", iTween.EaseType.easeOutElastic));

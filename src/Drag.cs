@@ -1374,7 +1374,7 @@ public class Drag : MonoBehaviour
                                 GameObject.Find("Arrow").GetComponent<tk2dSprite>().color = new Color(1, 1, 1, 0);
                                 GetComponent<tk2dSprite>().SortingOrder = 7;
                                 gameObject.transform.localPosition = new Vector3(-0.08885384f, -0.7908943f, 0f);
-                                GameObject.Find("Assemble").GetComponent<Assemble>().LastTUbeM();
+                                GameObject.Find("Assemble").GetComponent<Assemble>().LastTubeM();
                             }
                         }
                     }
